@@ -1,7 +1,5 @@
 public class mobs : UnityEngine.MonoBehaviour {
     public UnityEngine.TextMesh text;
-    public mobs() {
-    }
     private void Update() {
         // Runs every frame, so the text must always hold an integer.
         int count = int.Parse(text.text);
